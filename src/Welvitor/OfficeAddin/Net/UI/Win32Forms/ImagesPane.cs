@@ -1,6 +1,7 @@
 using Welvitor.OfficeAddin.Net.Common.PDFSettings;
 using Welvitor.OfficeAddin.Net.UI.Properties;
 using Welvitor.OfficeAddin.Net.UI.Win32Forms;
+using Welvitor.OfficeAddin.Net.UI.Utility;
 using System;
 using System.Windows.Forms;
 
@@ -327,9 +328,9 @@ namespace Welvitor.OfficeAddin.Net.UI.Win32Forms
 
         private void InitDownsampleType(ComboBox comboBox)
         {
-            comboBox.Items.Insert(0, Strings.OPDlg_ImagesPane_DownsampleType_Subsample);
+            comboBox.Items.Insert(0, Strings.OPDlg_ImagesPane_DownsampleType_Bicubic);
             comboBox.Items.Insert(1, Strings.OPDlg_ImagesPane_DownsampleType_Average);
-            comboBox.Items.Insert(2, Strings.OPDlg_ImagesPane_DownsampleType_Bicubic);
+            comboBox.Items.Insert(2, Strings.OPDlg_ImagesPane_DownsampleType_Subsample);
         }
         
     }

@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion(WelvitorVersion.STRING)]
+[assembly: AssemblyFileVersion(WelvitorVersion.STRING)]

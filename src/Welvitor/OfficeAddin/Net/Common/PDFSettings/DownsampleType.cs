@@ -1,0 +1,9 @@
+namespace Welvitor.OfficeAddin.Net.Common.PDFSettings
+{
+    public enum DownsampleType
+    {
+        Bicubic,
+        Average,
+        Subsample
+    }
+}
