@@ -169,7 +169,7 @@ namespace Welvitor.OfficeAddin.Net.UI.Win32Forms
             tableLayoutPanel4.Controls.Add(comboBoxMonochromeDownsampleType, 1, 1);
             tableLayoutPanel4.Controls.Add(labelDownsampleTypeMonochrome, 0, 1);
             tableLayoutPanel4.Controls.Add(labelCompressionMonochrome, 0, 2);
-            tableLayoutPanel4.Controls.Add(comboBoxMonochromeCompression, 0, 2);
+            tableLayoutPanel4.Controls.Add(comboBoxMonochromeCompression, 1, 2);
             tableLayoutPanel4.Controls.Add(comboBoxDownsampleDpiMonochrome, 1, 0);
             tableLayoutPanel4.Controls.Add(labelDownsampleDPIMonochrome, 0, 0);
             tableLayoutPanel4.Name = "tableLayoutPanel4";
