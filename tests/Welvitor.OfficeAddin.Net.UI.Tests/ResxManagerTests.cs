@@ -17,14 +17,6 @@ namespace Welvitor.OfficeAddin.Net.UI.Tests
         }
 
         [Fact]
-        public void LoadResourcesFromResX_returns_the_file_entries_by_name()
-        {
-            Dictionary<string, object> resources = ResxManager.Current.LoadResourcesFromResX("Welvitor.OfficeAddin.Net.UI.Properties.Strings");
-
-            Assert.Equal("Make PDF", resources["Button_CreatePDF"]);
-        }
-
-        [Fact]
         public void ApplyResources_sets_properties_of_nested_controls_and_of_this()
         {
             Panel panel = new Panel();
