@@ -1,11 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Text;
-using System.Windows.Forms;
 using Welvitor.OfficeAddin.Net.UI.Utility;
 
 namespace Welvitor.OfficeAddin.Net.UI.Properties

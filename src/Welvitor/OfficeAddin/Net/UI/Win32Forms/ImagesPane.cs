@@ -1,6 +1,5 @@
 using Welvitor.OfficeAddin.Net.Common.PDFSettings;
 using Welvitor.OfficeAddin.Net.UI.Properties;
-using Welvitor.OfficeAddin.Net.UI.Win32Forms;
 using Welvitor.OfficeAddin.Net.UI.Utility;
 using System;
 using System.Windows.Forms;
