@@ -178,7 +178,7 @@ namespace Welvitor.OfficeAddin.Net.UI.Win32Forms
             comboBoxMonochromeDownsampleType.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBoxMonochromeDownsampleType.FormattingEnabled = true;
             comboBoxMonochromeDownsampleType.Name = "comboBoxMonochromeDownsampleType";
-            comboBoxMonochromeDownsampleType.SelectedIndexChanged += new System.EventHandler(comboBoxMonochromeDownsampleType_SelectedIndexChanged);
+            comboBoxMonochromeDownsampleType.SelectedIndexChanged += comboBoxMonochromeDownsampleType_SelectedIndexChanged;
             
             resources.ApplyResources(labelDownsampleTypeMonochrome, "labelDownsampleTypeMonochrome");
             labelDownsampleTypeMonochrome.Name = "labelDownsampleTypeMonochrome";
